@@ -1,0 +1,58 @@
+using System.Reflection;
+using SqlSugar;
+
+namespace DataMigrations.Amap.SplitTables;
+
+public class AccessLogSplitTable : ISplitTableService
+{
+    /// <summary>
+    /// Lists every mapped entity whose name contains "AccessLog", sorted by table name; the
+    /// tableInfos argument is not consulted.
+    /// </summary>
+    public List<SplitTableInfo> GetAllTables(ISqlSugarClient db, EntityInfo EntityInfo, List<DbTableInfo> tableInfos)
+    {
+        List<SplitTableInfo> result = new List<SplitTableInfo>();
+        SplitTableInfo item;
+
+        foreach (var entityInfo in db.MappingTables)
+        {
+            if (entityInfo.EntityName.Contains("AccessLog"))
+            {
+                item = new SplitTableInfo
+                {
+                    TableName = entityInfo.DbTableName
+                };
+                result.Add(item);
+            }
+        }
+
+        List<SplitTableInfo> newList = result.OrderBy(it => it.TableName).ToList();
+        return newList;
+    }
+
+    public object GetFieldValue(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object entityValue)
+    {
+        // Uses the first column marked with SplitField; an entity with no such column makes d null
+        // and this throws.
+        var d = entityInfo.Columns.FirstOrDefault(it => it.PropertyInfo.GetCustomAttribute<SplitFieldAttribute>() != null);
+        return d.PropertyInfo.GetValue(entityValue, null);
+    }
+
+    public string GetTableName(ISqlSugarClient db, EntityInfo EntityInfo)
+    {
+        return EntityInfo.DbTableName;
+    }
+
+    public string GetTableName(ISqlSugarClient db, EntityInfo EntityInfo, SplitType type)
+    {
+        return EntityInfo.DbTableName;
+    }
+
+    public string GetTableName(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType,
+        object fieldValue)
+    {
+        // Appends the split value to the base name, so a value of 7 on table AccessLog gives
+        // AccessLog_7.
+        return entityInfo.DbTableName + "_" + fieldValue.ToString();
+    }
+}
