@@ -13,13 +13,13 @@ public class AmapDbContext(DbContextOptions<AmapDbContext> options) : DbContext(
     {
         // Unique on (SupplierHotelId, Supplier): one supplier hotel maps to at most one row, so
         // inserting the same pair twice fails at the database.
-        modelBuilder.Entity<AmapHotelMapping>()
+        modelBuilder.Entity<PlatformHotelMapping>()
             .HasIndex(b => new {b.SupplierHotelId, b.Supplier})
             .IsUnique();
 
         // Room mappings are unique per supplier hotel, supplier and supplier room, so one supplier
         // hotel may hold many rooms but each room only once.
-        modelBuilder.Entity<AmapRoomTypeMapping>()
+        modelBuilder.Entity<PlatformRoomTypeMapping>()
             .HasIndex(b => new {b.SupplierHotelId, b.Supplier, b.SupplierRoomId})
             .IsUnique();
 
@@ -30,10 +30,10 @@ public class AmapDbContext(DbContextOptions<AmapDbContext> options) : DbContext(
         base.OnModelCreating(modelBuilder);
     }
 
-    public DbSet<AmapHotel> AmapHotel { get; set; }
-    public DbSet<AmapHotelMapping> AmapHotelMapping { get; set; }
-    public DbSet<AmapRoomType> AmapRoomType { get; set; }
-    public DbSet<AmapRoomTypeMapping> AmapRoomTypeMapping { get; set; }
+    public DbSet<PlatformHotel> PlatformHotel { get; set; }
+    public DbSet<PlatformHotelMapping> PlatformHotelMapping { get; set; }
+    public DbSet<PlatformRoomType> PlatformRoomType { get; set; }
+    public DbSet<PlatformRoomTypeMapping> PlatformRoomTypeMapping { get; set; }
     public DbSet<HotelCacheIncr> HotelCacheIncr { get; set; }
     public DbSet<CloseRatePlan> CloseRatePlan { get; set; }
     public DbSet<SupplierHotelChangeLog> SupplierHotelChangeLog { get; set; }

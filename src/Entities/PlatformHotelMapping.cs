@@ -3,8 +3,8 @@ using System.ComponentModel.DataAnnotations;
 namespace DataMigrations.Amap.Entities;
 
 /// <summary>
-/// Links one supplier hotel to one platform hotel. Each index covers a single column, so a lookup
-/// by supplier plus supplier hotel id can use only one of them.
+/// Links one supplier hotel to one platform hotel. The indexes here each cover a single column; a
+/// lookup by supplier plus supplier hotel id uses the unique index that AmapDbContext adds.
 /// </summary>
 [Index(nameof(SupplierHotelId), Name = "IX_PlatformHotelMapping_SupplierHotelId")]
 [Index(nameof(HotelId), Name = "IX_PlatformHotelMapping_HotelId")]
@@ -12,8 +12,8 @@ namespace DataMigrations.Amap.Entities;
 public class PlatformHotelMapping
 {
     /// <summary>
-    /// The key is a Guid, so the schema does not stop two rows for the same supplier and supplier
-    /// hotel id. Whoever writes rows has to keep that pair unique.
+    /// The key is a Guid; the unique index on SupplierHotelId and Supplier in AmapDbContext stops two
+    /// rows for the same supplier and supplier hotel id.
     /// </summary>
     [Key] [SugarColumn(IsPrimaryKey = true)]
     public Guid PlatformHotelMappingId { get; set; }

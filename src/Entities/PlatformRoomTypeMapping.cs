@@ -1,8 +1,8 @@
 namespace DataMigrations.Amap.Entities;
 
 /// <summary>
-/// Links a supplier room to a platform room. As with hotel mappings, nothing in the schema makes a
-/// supplier, hotel and room combination unique.
+/// Links a supplier room to a platform room. As with hotel mappings, a unique index in AmapDbContext
+/// makes each supplier, supplier hotel and supplier room combination unique.
 /// </summary>
 [Index(nameof(SupplierRoomId), Name = "IX_PlatformRoomTypeMapping_SupplierRoomId")]
 [Index(nameof(SupplierHotelId), Name = "IX_PlatformRoomTypeMapping_SupplierHotelId")]

@@ -1,0 +1,8 @@
+namespace DataMigrations.Amap.Entities;
+
+public class AmapSupplierMapping
+{
+    [Key]
+    [SugarColumn(IsPrimaryKey = true)]
+    public Guid AmapSupplierMappingId { get; set; }
+}
