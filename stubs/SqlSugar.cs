@@ -72,19 +72,11 @@ namespace SqlSugar
 
     public interface ISqlSugarClient
     {
-        List<MappingTable> MappingTables { get; }
     }
 
-    /// <summary>The client's list of mapped entities; a caller fills MappingTables.</summary>
+    /// <summary>The client that SqlSugar hands to a split-table service; the services use none of its members.</summary>
     public class SqlSugarClient : ISqlSugarClient
     {
-        public List<MappingTable> MappingTables { get; } = new();
-    }
-
-    public class MappingTable
-    {
-        public string EntityName { get; set; } = "";
-        public string DbTableName { get; set; } = "";
     }
 
     public class EntityInfo
@@ -104,8 +96,10 @@ namespace SqlSugar
         public string TableName { get; set; } = "";
     }
 
+    /// <summary>A table that the database holds, as SqlSugar lists it for GetAllTables.</summary>
     public class DbTableInfo
     {
+        public string Name { get; set; } = "";
     }
 }
 

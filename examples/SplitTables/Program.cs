@@ -18,7 +18,6 @@ EntityInfo entityInfo = new EntityInfo
     Columns = type.GetProperties().Select(it => new EntityColumnInfo { PropertyInfo = it }).ToList()
 };
 SqlSugarClient db = new SqlSugarClient();
-db.MappingTables.Add(new MappingTable { EntityName = entityInfo.EntityName, DbTableName = entityInfo.DbTableName });
 
 SplitTableAttribute splitTable = type.GetCustomAttribute<SplitTableAttribute>()!;
 ISplitTableService service = (ISplitTableService)Activator.CreateInstance(splitTable.CustomSplitTableService!)!;
@@ -26,7 +25,9 @@ SupplierLandedPriceLog log = new SupplierLandedPriceLog { SupplierId = args[0] }
 
 object fieldValue = service.GetFieldValue(db, entityInfo, splitTable.SplitType, log);
 Console.WriteLine($"split field value: {fieldValue}");
-Console.WriteLine($"table name: {service.GetTableName(db, entityInfo, splitTable.SplitType, fieldValue)}");
+string tableName = service.GetTableName(db, entityInfo, splitTable.SplitType, fieldValue);
+Console.WriteLine($"table name: {tableName}");
+// The database's tables as SqlSugar would list them once the log is written to its split table.
 Console.WriteLine("all tables: " + string.Join(", ",
-    service.GetAllTables(db, entityInfo, new List<DbTableInfo>()).Select(it => it.TableName)));
+    service.GetAllTables(db, entityInfo, [new DbTableInfo { Name = tableName }]).Select(it => it.TableName)));
 return 0;

@@ -6,21 +6,21 @@ namespace DataMigrations.Amap.SplitTables;
 public class AccessLogSplitTable : ISplitTableService
 {
     /// <summary>
-    /// Lists every mapped entity whose name contains "AccessLog", sorted by table name; the
-    /// tableInfos argument is not consulted.
+    /// Lists every database table in tableInfos whose name contains "AccessLog", sorted by table
+    /// name.
     /// </summary>
     public List<SplitTableInfo> GetAllTables(ISqlSugarClient db, EntityInfo EntityInfo, List<DbTableInfo> tableInfos)
     {
         List<SplitTableInfo> result = new List<SplitTableInfo>();
         SplitTableInfo item;
 
-        foreach (var entityInfo in db.MappingTables)
+        foreach (var tableInfo in tableInfos)
         {
-            if (entityInfo.EntityName.Contains("AccessLog"))
+            if (tableInfo.Name.Contains("AccessLog"))
             {
                 item = new SplitTableInfo
                 {
-                    TableName = entityInfo.DbTableName
+                    TableName = tableInfo.Name
                 };
                 result.Add(item);
             }

@@ -10,15 +10,14 @@ public class SupplierLandedPriceLogSplitTable : ISplitTableService
         List<SplitTableInfo> result = new List<SplitTableInfo>();
         SplitTableInfo item;
 
-        foreach (var entityInfo in db.MappingTables)
+        foreach (var tableInfo in tableInfos)
         {
-            // Any entity whose name contains the text is listed, sorted by table name; the
-            // tableInfos argument is not consulted.
-            if (entityInfo.EntityName.Contains("SupplierLandedPriceLog"))
+            // Any database table whose name contains the text is listed, sorted by table name.
+            if (tableInfo.Name.Contains("SupplierLandedPriceLog"))
             {
                 item = new SplitTableInfo
                 {
-                    TableName = entityInfo.DbTableName
+                    TableName = tableInfo.Name
                 };
                 result.Add(item);
             }

@@ -6,17 +6,17 @@ namespace DataMigrations.Amap.Tests;
 
 public class SplitTableTests
 {
-    private static readonly SqlSugarClient Db = new()
-    {
-        MappingTables =
-        {
-            new MappingTable { EntityName = "SupplierLandedPriceLog", DbTableName = "SupplierLandedPriceLog_3_251201" },
-            new MappingTable { EntityName = "AccessLog", DbTableName = "AccessLog_2" },
-            new MappingTable { EntityName = "SupplierHotelOprationLog", DbTableName = "SupplierHotelOprationLog_20251201" },
-            new MappingTable { EntityName = "SupplierLandedPriceLog", DbTableName = "SupplierLandedPriceLog_1_251201" },
-            new MappingTable { EntityName = "AccessLog", DbTableName = "AccessLog_1" }
-        }
-    };
+    private static readonly SqlSugarClient Db = new();
+
+    // The tables that the database holds, as SqlSugar hands them to GetAllTables.
+    private static readonly List<DbTableInfo> Tables =
+    [
+        new DbTableInfo { Name = "SupplierLandedPriceLog_3_251201" },
+        new DbTableInfo { Name = "AccessLog_2" },
+        new DbTableInfo { Name = "SupplierHotelOprationLog_20251201" },
+        new DbTableInfo { Name = "SupplierLandedPriceLog_1_251201" },
+        new DbTableInfo { Name = "AccessLog_1" }
+    ];
 
     [Fact]
     public void SupplierLandedPriceLogIsSplitBySupplierAndDay()
@@ -34,7 +34,7 @@ public class SplitTableTests
         Assert.Equal("3", value);
         Assert.Equal($"SupplierLandedPriceLog_3_{DateTime.Now:yyMMdd}", service.GetTableName(Db, entity, SplitType.Month_6, value));
         Assert.Equal(["SupplierLandedPriceLog_1_251201", "SupplierLandedPriceLog_3_251201"],
-            service.GetAllTables(Db, entity, []).Select(it => it.TableName));
+            service.GetAllTables(Db, entity, Tables).Select(it => it.TableName));
     }
 
     [Fact]
@@ -44,6 +44,6 @@ public class SplitTableTests
         EntityInfo entity = new() { EntityName = "AccessLog", DbTableName = "AccessLog" };
 
         Assert.Equal("AccessLog_7", service.GetTableName(Db, entity, SplitType._Custom01, 7));
-        Assert.Equal(["AccessLog_1", "AccessLog_2"], service.GetAllTables(Db, entity, []).Select(it => it.TableName));
+        Assert.Equal(["AccessLog_1", "AccessLog_2"], service.GetAllTables(Db, entity, Tables).Select(it => it.TableName));
     }
 }
