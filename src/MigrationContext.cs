@@ -23,12 +23,8 @@ public class MigrationContextFactory : IDesignTimeDbContextFactory<MigrationCont
     /// </summary>
     public MigrationContext CreateDbContext(string[] args)
     {
-        // The second argument to UseMySQL takes the provider options callback; null leaves the
-        // provider defaults in place.
         DbContextOptionsBuilder<AmapDbContext> optionsBuilder = new DbContextOptionsBuilder<AmapDbContext>()
-            .UseMySQL("DataSource=db.example;Initial Catalog=amap;UserId=YOUR_USER;Password=YOUR_PASSWORD;Port=3306;",
- null);
-
+            .UseMySQL("DataSource=db.example;Initial Catalog=amap;UserId=YOUR_USER;Password=YOUR_PASSWORD;Port=3306;");
 
         return new MigrationContext(optionsBuilder.Options);
     }
