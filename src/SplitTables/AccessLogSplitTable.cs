@@ -12,30 +12,27 @@ public class AccessLogSplitTable : ISplitTableService
     public List<SplitTableInfo> GetAllTables(ISqlSugarClient db, EntityInfo EntityInfo, List<DbTableInfo> tableInfos)
     {
         List<SplitTableInfo> result = new List<SplitTableInfo>();
-        SplitTableInfo item;
 
         foreach (var tableInfo in tableInfos)
         {
             if (tableInfo.Name.Contains("AccessLog"))
             {
-                item = new SplitTableInfo
+                result.Add(new SplitTableInfo
                 {
                     TableName = tableInfo.Name
-                };
-                result.Add(item);
+                });
             }
         }
 
-        List<SplitTableInfo> newList = result.OrderBy(it => it.TableName).ToList();
-        return newList;
+        return result.OrderBy(it => it.TableName).ToList();
     }
 
     public object GetFieldValue(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object entityValue)
     {
-        // Uses the first column marked with SplitField; an entity with no such column makes d null
+        // Uses the first column marked with SplitField; an entity with no such column finds none
         // and this throws.
-        var d = entityInfo.Columns.FirstOrDefault(it => it.PropertyInfo.GetCustomAttribute<SplitFieldAttribute>() != null);
-        return d.PropertyInfo.GetValue(entityValue, null);
+        var splitFieldColumn = entityInfo.Columns.FirstOrDefault(it => it.PropertyInfo.GetCustomAttribute<SplitFieldAttribute>() != null);
+        return splitFieldColumn.PropertyInfo.GetValue(entityValue, null);
     }
 
     public string GetTableName(ISqlSugarClient db, EntityInfo EntityInfo)
