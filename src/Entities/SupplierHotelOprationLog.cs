@@ -6,8 +6,8 @@ namespace DataMigrations.Amap.Entities;
 /// </summary>
 [SplitTable(SplitType._Custom01)]
 [SugarTable("SupplierHotelOprationLog_{year}{month}{day}")]
-[SugarIndex("IX_SupplierHotelOprationLog_supplierHotelId_supplier", $"{nameof(Supplier)}", OrderByType.Asc, $"{nameof(SupplierHotelId)}", OrderByType.Asc)]
-[SugarIndex("IX_SupplierHotelOprationLog_hotelCode", $"{nameof(SupplierHotelId)}", OrderByType.Asc)]
+[SugarIndex("IX_SupplierHotelOprationLog_supplierHotelId_supplier", nameof(Supplier), OrderByType.Asc, nameof(SupplierHotelId), OrderByType.Asc)]
+[SugarIndex("IX_SupplierHotelOprationLog_hotelCode", nameof(SupplierHotelId), OrderByType.Asc)]
 public class SupplierHotelOprationLog
 {
     [SugarColumn(IsPrimaryKey = true)] public string SupplierHotelId { get; set; }

@@ -7,9 +7,9 @@ namespace DataMigrations.Amap.Entities;
 /// </summary>
 [SplitTable(SplitType.Month_6, typeof(SupplierLandedPriceLogSplitTable))]
 [SugarTable(nameof(SupplierLandedPriceLog))]
-[SugarIndex("IX_SupplierLanded_SupplierHotelId", $"{nameof(SupplierHotelId)}", OrderByType.Asc)]
-[SugarIndex("IX_SupplierLanded_Supplier", $"{nameof(Supplier)}", OrderByType.Asc)]
-[SugarIndex("IX_SupplierLanded_Corporate", $"{nameof(Corporate)}", OrderByType.Asc)]
+[SugarIndex("IX_SupplierLanded_SupplierHotelId", nameof(SupplierHotelId), OrderByType.Asc)]
+[SugarIndex("IX_SupplierLanded_Supplier", nameof(Supplier), OrderByType.Asc)]
+[SugarIndex("IX_SupplierLanded_Corporate", nameof(Corporate), OrderByType.Asc)]
 public class SupplierLandedPriceLog
 {
     [Key]
